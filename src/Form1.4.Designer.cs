@@ -1,0 +1,500 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Service_Reset
+{
+    public partial class Form1
+    {
+        private void Openm11_Click(object sender, EventArgs e)
+        {
+            int num = 0;
+            int CRCFint = 0;
+            string byte1, byte2, byte3, byte4;
+            System.IO.BinaryReader reader = null;
+
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                this.Label21_m11.Text = Conversions.ToString(FileSystem.FileLen(this.OpenFileDialog1.FileName));
+                if (Conversions.ToLong(this.Label21_m11.Text) == 2048)
+                {
+                    this.Label21_m11.Text = "Размер файла  -  " + this.Label21_m11.Text;
+                    this.Label21_m11.ForeColor = Color.Green;
+
+                    if (this.OpenFileDialog1.FileName != null)
+                    {
+                        try
+                        {
+                            this.iFr = (short)FileSystem.FreeFile();
+                            this.ReadString = this.OpenFileDialog1.FileName;
+                            FileSystem.FileOpen(this.iFr, this.ReadString, OpenMode.Binary, OpenAccess.Default, OpenShare.Default, -1);
+                            this.MyString = new string('\0', 2048);
+                            this.ToolStripStatusLabel1.Text = this.ReadString;
+                            FileSystem.FileGet(this.iFr, ref this.MyString, -1L, false);
+                            this.Timer1.Enabled = true;
+                            this.Timer1.Interval = 1;
+                            this.ProgressBar1.Show();
+                            Button3_m11.Enabled = true;
+
+                            object expression = "";
+                            object obj;
+                            expression = Conversions.ToString(MyString[0]);
+                            MyInt = Strings.Asc(expression.ToString()[0]);
+                            expression = Conversions.ToString(MyString[2047]);
+                            CRCEEint = Strings.Asc(expression.ToString()[0]);
+                            CRCEE = Conversions.ToString(CRCEEint);
+                            TextBox5_m11.Text = Conversions.ToString(MyInt);
+                            obj = this.TextBox5_m11.Text;
+
+                            if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(8), false) == 0)
+                            {
+                                this.TextBox5_m11.Text = "Не активирован";
+                                this.CheckBox1_m11.Enabled = false;
+                                this.CheckBox1_m11.Checked = false;
+                            }
+                            else if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(35), false) == 0)
+                            {
+                                this.TextBox5_m11.Text = "Активирован";
+                                this.CheckBox1_m11.Enabled = true;
+                                this.CheckBox1_m11.Checked = false;
+                            }
+                            else if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(33), false) == 0)
+                            {
+                                this.TextBox5_m11.Text = "Активирован";
+                                this.CheckBox1_m11.Enabled = true;
+                                this.CheckBox1_m11.Checked = false;
+                            }
+                            else if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(255), false) == 0)
+                            {
+                                this.TextBox5_m11.Text = "Не активирован";
+                                this.CheckBox1_m11.Enabled = false;
+                                this.CheckBox1_m11.Checked = false;
+                            }
+
+                            expression = Conversions.ToString(this.MyString[0]);
+                            this.MyInt = Strings.Asc(expression.ToString()[0]);
+                            this.TextBox12.Text = Conversions.ToString(this.MyInt);
+                            expression = Conversions.ToString(this.MyString[1]);
+                            this.MyInt = Strings.Asc(expression.ToString()[0]);
+                            this.TextBox13.Text = Conversions.ToString(this.MyInt);
+
+                            this.TextBox1_m11.Text = Conversions.ToString(0);
+                            this.MyInt = 0L;
+                            this.TextBox2_m11.Text = Conversions.ToString(this.MyInt);
+                            this.MyInt = 0L;
+                            this.TextBox3_m11.Text = Conversions.ToString(this.MyInt);
+                            this.MyInt = 0L;
+                            this.TextBox4_m11.Text = Conversions.ToString(this.MyInt);
+
+                            byte1 = Conversions.ToString(this.MyString[362]);
+                            byte2 = Conversions.ToString(this.MyString[363]);
+                            byte3 = Conversions.ToString(this.MyString[364]);
+                            byte4 = Conversions.ToString(this.MyString[365]);
+                            this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
+                            this.Num5_m11.Text = Conversions.ToString((double)this.MyInt / 10.0);
+                            byte1 = Conversions.ToString(this.MyString[332]);
+                            byte2 = Conversions.ToString(this.MyString[333]);
+                            byte3 = Conversions.ToString(this.MyString[334]);
+                            byte4 = Conversions.ToString(this.MyString[335]);
+                            this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
+                            this.Num6_m11.Text = Conversions.ToString((double)this.MyInt / 100.0);
+                            byte1 = Conversions.ToString(this.MyString[372]);
+                            byte2 = Conversions.ToString(this.MyString[373]);
+                            byte3 = Conversions.ToString(this.MyString[374]);
+                            byte4 = Conversions.ToString(this.MyString[375]);
+                            this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
+                            this.Num7_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[338]);
+                            byte2 = Conversions.ToString(this.MyString[339]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num8_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[346]);
+                            byte2 = Conversions.ToString(this.MyString[347]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num9_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[378]);
+                            byte2 = Conversions.ToString(this.MyString[379]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num10_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[382]);
+                            byte2 = Conversions.ToString(this.MyString[383]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num11_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[328]);
+                            byte2 = Conversions.ToString(this.MyString[329]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num12_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[390]);
+                            byte2 = Conversions.ToString(this.MyString[391]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num13_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[580]);
+                            byte2 = Conversions.ToString(this.MyString[581]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num14_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[386]);
+                            byte2 = Conversions.ToString(this.MyString[387]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num15_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[342]);
+                            byte2 = Conversions.ToString(this.MyString[343]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num16_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[368]);
+                            byte2 = Conversions.ToString(this.MyString[369]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num17_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[350]);
+                            byte2 = Conversions.ToString(this.MyString[351]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num18_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[354]);
+                            byte2 = Conversions.ToString(this.MyString[355]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num19_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[358]);
+                            byte2 = Conversions.ToString(this.MyString[359]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num20_m11.Text = Conversions.ToString(this.MyInt);
+
+                            this.TextBox21_m11.Text = this.MyString.Substring(1920, 15);
+                            this.TextBox22_m11.Text = this.MyString.Substring(1942, 8);
+
+                            try
+                            {
+                                char letter1 = Strings.Chr(Strings.Asc(this.MyString[1935]) + 64);
+                                char letter2 = Strings.Chr(Strings.Asc(this.MyString[1936]) + 64);
+                                char letter3 = Strings.Chr(Strings.Asc(this.MyString[1937]) + 64);
+                                char letter4 = Strings.Chr(Strings.Asc(this.MyString[1938]) + 64);
+                                char letter5 = Strings.Chr(Strings.Asc(this.MyString[1939]) + 64);
+                                char letter6 = Strings.Chr(Strings.Asc(this.MyString[1940]) + 64);
+                                char letter7 = Strings.Chr(Strings.Asc(this.MyString[1941]) + 64);
+                                this.TextBox6_m11.Text = Conversions.ToString(letter1) + Conversions.ToString(letter2) + Conversions.ToString(letter3) + Conversions.ToString(letter4) + Conversions.ToString(letter5) + Conversions.ToString(letter6) + Conversions.ToString(letter7);
+                                object hexValue = Conversions.ToString(this.MyString[296]);
+                                hexValue = Conversion.Hex((int)Strings.Asc(hexValue.ToString()[0]));
+                                this.TextBox8.Text = Conversions.ToString(hexValue);
+                                hexValue = Conversions.ToString(this.MyString[1984]);
+                                hexValue = Conversion.Hex((int)Strings.Asc(hexValue.ToString()[0]));
+                                this.TextBox9.Text = Conversions.ToString(hexValue);
+                                hexValue = Conversions.ToString(this.MyString[1985]);
+                                hexValue = Conversion.Hex((int)Strings.Asc(hexValue.ToString()[0]));
+                                this.TextBox10.Text = Conversions.ToString(hexValue);
+                            }
+                            catch (Exception ex)
+                            {
+                                ProjectData.SetProjectError(ex);
+                                this.TextBox6_m11.Text = "";
+                                this.TextBox21_m11.Text = "";
+                                this.TextBox22_m11.Text = "";
+                                ProjectData.ClearProjectError();
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            ProjectData.SetProjectError(ex);
+                            System.Windows.Forms.MessageBox.Show("Проверьте не занет файл другой программой.", "Ошибка при загузки", MessageBoxButtons.OK);
+                            this.Timer1.Enabled = false;
+                            this.ProgressBar1.Value = 0;
+                            this.ReadString = "";
+                            ProjectData.ClearProjectError();
+                        }
+
+                        if (Operators.CompareString(this.TextBox21_m11.Text, "821.3763.000-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Соболь, дв. ЗМЗ-40522, ДМРВ пленочный Siemens VDO 5WK 9 6351 (20.3855-10), L-зонд Delphi 25368889, 2 катушки зажигания.";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "821.3763.000-02", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель, дв. ЗМЗ-40522, ДМРВ пленочный Siemens VDO 5WK 9 6351 (20.3855-10), L-зонд Delphi 25368889, 2 катушки зажигания, с функцией ограничения скорости (130 км/ч).";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "821.3763.001-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м УАЗ-3163, дв. ЗМЗ-409 с КПП DYMOS, гл. пара 4.11, иммобилайзер, два электровентилятора.";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "822.3763.001-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м УАЗ-3163, дв. ЗМЗ-409 c КПП DYMOS, гл. пара 4.11, иммобилайзер, один электровентилятор.";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "824.3763.001-05", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м УАЗ-3741, УАЗ-220695, дв. ЗМЗ-4091, ДМРВ пленочный Siemens VDO 5WK 9 6351 (20.3855-10), L-зонд Delphi 25368889, КПП АДС, гл. пара 4.625 без электровентилятора, без иммобилайзера, без ДНД.";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "821.3763.000-03", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "ЗМЗ-40522,Газель,Евро 2, 2 катушки зажигания,Функция ограничения скорости (60 км/ч)";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "821.3763.000-04", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "ЗМЗ-40522,Газель,Евро 2, 2 катушки зажигания.";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "823.3763 001-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "УАЗ-315195,ЗМЗ-409,Евро 2,КПП DYMOS; гл. пара -4,11 электровентилятор,без иммобилайзера";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "823.3763 001-02", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "УАЗ-315195,ЗМЗ-409,Евро 2,КПП АДС; гл. пара 4,625 один электровентилятор,без иммобилайзера";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "824.3763 001-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "УАЗ-315195,ЗМЗ-409,Евро 2,КПП DYMOS; гл. пара -4,11 без электровентилятора, без иммобилайзера";
+                            this.blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "824.3763 001-02", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "УАЗ-315195,ЗМЗ-409,Евро 2,КПП АДС; гл. пара 4,625 без электровентилятора,без иммобилайзера";
+                            blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "825.3763 001-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "УАЗ-3741,ЗМЗ-409,Евро 3,КПП АДС; гл. пара 4,625 без электровентилятора,без иммобилайзера,с двумя лямба- зондами";
+                            blok.Text = "11";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "371.3763.000-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Соболь с двигателем ЗМЗ-40524, 4 катушки зажигания, электро привод дросселя, гл. пара 4,556. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "371.3763.000-02", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель с двигателем ЗМЗ-40524, 4 катушки зажигания, электро привод дросселя, гл. пара 4,556. Функция ограничения скорости 130 км/час. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "371.3763.000-03", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель с двигателем ЗМЗ-40524, 4 катушки зажигания, электро привод дросселя, гл. пара 4,556. Функция ограничения скорости 60 км/час. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "371.3763.000-04", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель полноприводная с двигателем ЗМЗ-40524, 4 катушки зажигания, электро привод дросселя, гл. пара 5,125. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "371.3763.000-05", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Волга с двигателем ЗМЗ-40525, 4 катушки зажигания, электро привод дросселя, гл. пара 3,58. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "581.3763.000-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Соболь, Газель дв. DCC 2.4. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "581.3763.000-02", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель (автобус) дв. DCC 2.4. Функция ограничения скорости 130 км/час. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "581.3763.000-03", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель (дети) дв. DCC 2.4. Функция ограничения скорости 60 км/час. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "581.3763.000-04", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Газель (4х4) дв. DCC 2.4. Полноприводноя модель. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "581.3763.000-05", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "а/м Волга дв. DCC 2.4. Нормы токсичности Евро 3.";
+                            blok.Text = "ET";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "281.3763.000-01", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "Автобус ПАЗ, дв. ЗМЗ-513. Нормы токсичности Евро 3.";
+                            blok.Text = "V8";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "281.3763.000-02", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "Грузовой автомобиль ГАЗ, дв. ЗМЗ-5231. Нормы токсичности Евро 3.";
+                            blok.Text = "V8";
+                        }
+                        else if (Operators.CompareString(this.TextBox21_m11.Text, "", false) == 0)
+                        {
+                            this.TextBox7_m11.Text = "";
+                            if (Operators.CompareString(this.ReadString, "", false) != 0)
+                            {
+                                DialogResult yn = System.Windows.Forms.MessageBox.Show("Если это VS8/M11 нажмите 'Да', если М11ЕТ,CR,V8 то 'Нет' ", "Нет индентификатора блока", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                                if (yn == DialogResult.Yes)
+                                {
+                                    this.blok.Text = "11";
+                                }
+                                else
+                                {
+                                    this.blok.Text = "ET";
+                                }
+                            }
+                        }
+
+                        if (Operators.CompareString(this.blok.Text, "ET", false) == 0)
+                        {
+                            this.TextBox1_m11.Text = this.MyString.Substring(304, 16);
+                            this.TextBox2_m11.Text = this.MyString.Substring(282, 10);
+                            this.TextBox3_m11.Text = Conversions.ToString(0);
+                            this.TextBox4_m11.Text = Conversions.ToString(0);
+                            byte1 = Conversions.ToString(this.MyString[358]);
+                            byte2 = Conversions.ToString(this.MyString[359]);
+                            byte3 = Conversions.ToString(this.MyString[360]);
+                            byte4 = Conversions.ToString(this.MyString[361]);
+                            this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
+                            this.Num5_m11.Text = Conversions.ToString((double)this.MyInt / 10.0);
+                            byte1 = Conversions.ToString(this.MyString[328]);
+                            byte2 = Conversions.ToString(this.MyString[329]);
+                            byte3 = Conversions.ToString(this.MyString[330]);
+                            byte4 = Conversions.ToString(this.MyString[331]);
+                            this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
+                            this.Num6_m11.Text = Conversions.ToString((double)this.MyInt / 10.0);
+                            byte1 = Conversions.ToString(this.MyString[368]);
+                            byte2 = Conversions.ToString(this.MyString[369]);
+                            byte3 = Conversions.ToString(this.MyString[370]);
+                            byte4 = Conversions.ToString(this.MyString[371]);
+                            this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
+                            this.Num7_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[334]);
+                            byte2 = Conversions.ToString(this.MyString[335]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num8_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[342]);
+                            byte2 = Conversions.ToString(this.MyString[343]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num9_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[374]);
+                            byte2 = Conversions.ToString(this.MyString[375]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num10_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[378]);
+                            byte2 = Conversions.ToString(this.MyString[379]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num11_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[324]);
+                            byte2 = Conversions.ToString(this.MyString[325]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num12_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[386]);
+                            byte2 = Conversions.ToString(this.MyString[387]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num13_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[446]);
+                            byte2 = Conversions.ToString(this.MyString[447]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num14_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[382]);
+                            byte2 = Conversions.ToString(this.MyString[383]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num15_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[338]);
+                            byte2 = Conversions.ToString(this.MyString[339]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num16_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[364]);
+                            byte2 = Conversions.ToString(this.MyString[365]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num17_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[346]);
+                            byte2 = Conversions.ToString(this.MyString[347]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num18_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[350]);
+                            byte2 = Conversions.ToString(this.MyString[351]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num19_m11.Text = Conversions.ToString(this.MyInt);
+                            byte1 = Conversions.ToString(this.MyString[354]);
+                            byte2 = Conversions.ToString(this.MyString[355]);
+                            this.MyInt = Strings.Asc(byte1) + Strings.Asc(byte2) * 256;
+                            this.Num20_m11.Text = Conversions.ToString(this.MyInt);
+                        }
+
+                        int[] openFiles = new int[1];
+                        openFiles[0] = this.iFr;
+                        FileSystem.FileClose(openFiles);
+                    }
+                }
+                else
+                {
+                    this.Label21_m11.Text = "Размер файла  -  " + this.Label21_m11.Text;
+                    this.Label21_m11.ForeColor = Color.Red;
+                    int[] files = new int[1];
+                    files[0] = this.iFr;
+                    int[] FileArray = files;
+                    FileSystem.FileClose(FileArray);
+                    System.Windows.Forms.MessageBox.Show("Неверный размер файла. Загрузите файл оригинал.", "Ошибка при загузки", MessageBoxButtons.OK);
+                    this.ReadString = "";
+                    this.Button3_m11.PerformClick();
+                    this.LabCRC_m11.Text = "";
+                    files = new int[1];
+                    files[0] = this.iFr;
+                    FileSystem.FileClose(files);
+                }
+            }
+
+            byte[] buffer = new byte[2];
+            try
+            {
+                reader = new System.IO.BinaryReader(File.Open(this.ReadString, FileMode.Open, FileAccess.Read));
+                int count = reader.Read(buffer, 0, 1);
+                while (count > 0)
+                {
+                    num += count;
+                    string current = Conversions.ToString(this.MyString[num - 1]);
+                    this.MyInt = Strings.Asc(current);
+                    CRCFint += (int)this.MyInt;
+                    CRCF_m11.Text = Conversions.ToString(CRCFint);
+                    CRCF_m11.Text = Conversion.Hex(CRCF_m11.Text);
+                    Array.Clear(buffer, 0, 1);
+                    count = reader.Read(buffer, 0, 1);
+                }
+
+                string strCRC = Conversions.ToString(CRCF_m11.Text[3]) + Conversions.ToString(CRCF_m11.Text[4]);
+                if (Operators.CompareString(strCRC, "00", false) != 0)
+                {
+                    LabCRC_m11.Text = "Ошибка CRC";
+                    LabCRC_m11.ForeColor = Color.Red;
+                }
+                else
+                {
+                    LabCRC_m11.Text = "";
+                }
+
+                if (Operators.CompareString(this.CRCF_m11.Text, "64686", false) == 0)
+                {
+                    LabCRC_m11.Text = "Не активирован чистый eeprom";
+                    this.LabCRC_m11.ForeColor = Color.Blue;
+                }
+                if (Operators.CompareString(this.CRCF_m11.Text, "6467F", false) == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show("Не активирован чистый eeprom. Для востановления CRC перед запуском двигателя включите зажигание и выполните инициализацию ЭБУ", "Ошибка CRC", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                if (Operators.CompareString(this.CRCF_m11.Text, "7F800", false) == 0)
+                {
+                    LabCRC_m11.Text = "Чистый eeprom без данных";
+                    this.LabCRC_m11.ForeColor = Color.Red;
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                this.CRCF_m11.Text = "";
+                if (reader != null)
+                {
+                    reader.Close();
+                }
+                ProjectData.ClearProjectError();
+                return;
+            }
+            reader.Close();
+        }
+    }
+}
