@@ -2,6 +2,56 @@ namespace Service_Reset
 {
     public partial class Form1
     {
+        private System.Windows.Forms.Label _Label199;
+        private System.Windows.Forms.TextBox _TextBox5_M76;
+        private System.Windows.Forms.Label _Label21_M76;
+        private System.Windows.Forms.NumericUpDown _Num5_M76;
+        private System.Windows.Forms.NumericUpDown _Num6_M76;
+        private System.Windows.Forms.NumericUpDown _Num7_M76;
+        private System.Windows.Forms.NumericUpDown _Num8_M76;
+        private System.Windows.Forms.NumericUpDown _Num9_M76;
+        private System.Windows.Forms.NumericUpDown _Num10_M76;
+        private System.Windows.Forms.NumericUpDown _Num11_M76;
+        private System.Windows.Forms.NumericUpDown _Num12_M76;
+        private System.Windows.Forms.NumericUpDown _Num13_M76;
+        private System.Windows.Forms.NumericUpDown _Num14_M76;
+        private System.Windows.Forms.NumericUpDown _Num15_M76;
+        private System.Windows.Forms.NumericUpDown _Num16_M76;
+        private System.Windows.Forms.NumericUpDown _Num17_M76;
+        private System.Windows.Forms.NumericUpDown _Num18_M76;
+        private System.Windows.Forms.NumericUpDown _Num19_M76;
+        private System.Windows.Forms.NumericUpDown _Num20_M76;
+        private System.Windows.Forms.TextBox _TextBox22_M76;
+        private System.Windows.Forms.TextBox _TextBox21_M76;
+        private System.Windows.Forms.TextBox _TextBox4_M76;
+        private System.Windows.Forms.TextBox _TextBox3_M76;
+        private System.Windows.Forms.TextBox _TextBox2_M76;
+        private System.Windows.Forms.TextBox _TextBox1_M76;
+        private System.Windows.Forms.Label _Label201;
+        private System.Windows.Forms.Label _Label202;
+        private System.Windows.Forms.Label _Label203;
+        private System.Windows.Forms.Label _Label204;
+        private System.Windows.Forms.Label _Label205;
+        private System.Windows.Forms.Label _Label206;
+        private System.Windows.Forms.Label _Label207;
+        private System.Windows.Forms.Label _Label208;
+        private System.Windows.Forms.Label _Label209;
+        private System.Windows.Forms.Label _Label210;
+        private System.Windows.Forms.Label _Label211;
+        private System.Windows.Forms.Label _Label212;
+        private System.Windows.Forms.Label _Label213;
+        private System.Windows.Forms.Label _Label214;
+        private System.Windows.Forms.Label _Label215;
+        private System.Windows.Forms.Label _Label216;
+        private System.Windows.Forms.Label _Label217;
+        private System.Windows.Forms.Label _Label218;
+        private System.Windows.Forms.Label _Label219;
+        private System.Windows.Forms.Label _Label220;
+        private System.Windows.Forms.Label _Label221;
+        private System.Windows.Forms.Label _Label1000M11;
+        private System.Windows.Forms.TextBox _TextBox39;
+        private System.Windows.Forms.TextBox _TextBox38;
+
         /// <summary>
         /// Each control is reached through a property over a private backing field, so code in
         /// other parts of this partial class reads and replaces controls through these accessors

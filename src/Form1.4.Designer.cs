@@ -9,6 +9,13 @@ namespace Service_Reset
 {
     public partial class Form1
     {
+        private short iFr;
+        private string ReadString;
+        private string MyString;
+        private long MyInt;
+        private int CRCEEint;
+        private string CRCEE;
+
         private void Openm11_Click(object sender, EventArgs e)
         {
             int num = 0;
@@ -495,6 +502,67 @@ namespace Service_Reset
                 return;
             }
             reader.Close();
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            this.ProgressBar1.PerformStep();
+            if (this.ProgressBar1.Value >= this.ProgressBar1.Maximum)
+            {
+                this.Timer1.Enabled = false;
+                this.ProgressBar1.Value = 0;
+                this.ProgressBar1.Hide();
+            }
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            for (int i = 5; i <= 20; i++)
+            {
+                this.Controls.Find("Num" + Conversions.ToString(i) + "_m11", true)[0].Text = Conversions.ToString(0);
+            }
+        }
+
+        private void savem11_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(this.ReadString, "", false) == 0 || this.SaveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            bool et = Operators.CompareString(this.blok.Text, "ET", false) == 0;
+            int[] offsets = et
+                ? new int[] { 358, 328, 368, 334, 342, 374, 378, 324, 386, 446, 382, 338, 364, 346, 350, 354 }
+                : new int[] { 362, 332, 372, 338, 346, 378, 382, 328, 390, 580, 386, 342, 368, 350, 354, 358 };
+            char[] dump = this.MyString.ToCharArray();
+            for (int i = 5; i <= 20; i++)
+            {
+                decimal scale = i == 5 ? 10m : (i == 6 ? (et ? 10m : 100m) : 1m);
+                string counter = this.Controls.Find("Num" + Conversions.ToString(i) + "_m11", true)[0].Text;
+                long value = (long)Math.Round(Conversions.ToDecimal(counter) * scale);
+                for (int k = 0; k < (i <= 7 ? 4 : 2); k++)
+                {
+                    dump[offsets[i - 5] + k] = Strings.Chr((int)(value % 256));
+                    value /= 256;
+                }
+            }
+            if (this.CheckBox1_m11.Checked)
+            {
+                dump[0] = Strings.Chr(8);
+            }
+            int sum = 0;
+            for (int i = 0; i < 2047; i++)
+            {
+                sum += Strings.Asc(dump[i]);
+            }
+            dump[2047] = Strings.Chr((256 - sum % 256) % 256);
+
+            File.Delete(this.SaveFileDialog1.FileName);
+            int iFw = FileSystem.FreeFile();
+            FileSystem.FileOpen(iFw, this.SaveFileDialog1.FileName, OpenMode.Binary, OpenAccess.Default, OpenShare.Default, -1);
+            FileSystem.FilePut(iFw, new string(dump), -1L, false);
+            FileSystem.FileClose(iFw);
+            this.ToolStripStatusLabel1.Text = this.SaveFileDialog1.FileName;
         }
     }
 }
