@@ -113,10 +113,11 @@ namespace Service_Reset.Tests
 
         /// <summary>
         /// 2048 bytes, most of them 128 and above, with the activation byte, the part number at
-        /// 1920, letters and serial after it, the counters at the given offsets and a byte sum
-        /// that is a multiple of 256 (or one more, when the checksum is to be bad).
+        /// 1920, letters and serial after it, the counters (Raw, unless raw is given) at the given
+        /// offsets and a byte sum that is a multiple of 256 (or one more, when the checksum is to be
+        /// bad).
         /// </summary>
-        internal static byte[] Make(string part, byte activation, int[] offsets, bool goodChecksum = true)
+        internal static byte[] Make(string part, byte activation, int[] offsets, bool goodChecksum = true, Func<int, long> raw = null)
         {
             var dump = new byte[2048];
             for (int i = 0; i < dump.Length; i++)
@@ -132,10 +133,10 @@ namespace Service_Reset.Tests
             System.Text.Encoding.ASCII.GetBytes("SN123456", 0, 8, dump, 1942);
             for (int n = 5; n <= 20; n++)
             {
-                long raw = Raw(n);
+                long value = (raw ?? Raw)(n);
                 for (int k = 0; k < (n <= 7 ? 4 : 2); k++)
                 {
-                    dump[offsets[n - 5] + k] = (byte)(raw >> (8 * k));
+                    dump[offsets[n - 5] + k] = (byte)(value >> (8 * k));
                 }
             }
             int sum = dump.Take(2047).Sum(b => b);

@@ -85,15 +85,7 @@ namespace Service_Reset.Tests
         [Fact]
         public void LargestCountersShowUnchanged()
         {
-            byte[] dump = Dumps.Make("821.3763.000-01", 35, Dumps.M11);
-            for (int n = 5; n <= 20; n++)
-            {
-                for (int k = 0; k < (n <= 7 ? 4 : 2); k++)
-                {
-                    dump[Dumps.M11[n - 5] + k] = 255;
-                }
-            }
-            string path = Dumps.Save(dump);
+            string path = Dumps.Save(Dumps.Make("821.3763.000-01", 35, Dumps.M11, raw: n => n <= 7 ? 0xFFFFFFFFL : 0xFFFF));
             Desk.Run(desk =>
             {
                 desk.Click(desk.Form.Open_m11, path);
