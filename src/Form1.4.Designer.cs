@@ -206,7 +206,9 @@ namespace Service_Reset
                             this.Timer1.Enabled = false;
                             this.ProgressBar1.Value = 0;
                             this.ReadString = "";
+                            FileSystem.FileClose(this.iFr);
                             ProjectData.ClearProjectError();
+                            return;
                         }
 
                         if (Operators.CompareString(this.TextBox21_m11.Text, "821.3763.000-01", false) == 0)
@@ -464,7 +466,7 @@ namespace Service_Reset
                     count = reader.Read(buffer, 0, 1);
                 }
 
-                string strCRC = Conversions.ToString(CRCF_m11.Text[3]) + Conversions.ToString(CRCF_m11.Text[4]);
+                string strCRC = Strings.Right("0" + CRCF_m11.Text, 2);
                 if (Operators.CompareString(strCRC, "00", false) != 0)
                 {
                     LabCRC_m11.Text = "Ошибка CRC";

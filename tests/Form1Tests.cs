@@ -112,11 +112,39 @@ namespace Service_Reset.Tests
         }
 
         [Fact]
+        public void LockedFileLeavesTheShownDumpAsItWas()
+        {
+            string first = Dumps.Save(Dumps.Make("371.3763.000-01", 35, Dumps.ET));
+            string locked = Dumps.Save(Dumps.Make("821.3763.000-01", 35, Dumps.M11));
+            Desk.Run(desk =>
+            {
+                desk.Click(desk.Form.Open_m11, first);
+                string sum = desk.Form.CRCF_m11.Text;
+                desk.Form.Num8_m11.Text = "1234";
+                using (File.Open(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    desk.Click(desk.Form.Open_m11, locked);
+                }
+                Assert.Equal(new[] { "Ошибка при загузки" }, desk.Boxes);
+                Assert.Equal(1234m, desk.Counter(8));
+                Assert.Equal(sum, desk.Form.CRCF_m11.Text);
+                Assert.Equal(first, desk.Form.ToolStripStatusLabel1.Text);
+            });
+        }
+
+        [Fact]
         public void ByteSumOffAMultipleOf256IsACrcError()
         {
+            byte[] low = new byte[2048];
+            System.Text.Encoding.ASCII.GetBytes("821.3763.000-01", 0, 15, low, 1920);
+            low[2047] = 1;
+            string lowPath = Dumps.Save(low);
             string path = Dumps.Save(Dumps.Make("821.3763.000-01", 35, Dumps.M11, goodChecksum: false));
             Desk.Run(desk =>
             {
+                desk.Click(desk.Form.Open_m11, lowPath);
+                Assert.Equal(low.Sum(b => b).ToString("X"), desk.Form.CRCF_m11.Text);
+                Assert.Equal("Ошибка CRC", desk.Form.LabCRC_m11.Text);
                 desk.Click(desk.Form.Open_m11, path);
                 Assert.Equal("Ошибка CRC", desk.Form.LabCRC_m11.Text);
                 Assert.Equal(Color.Red, desk.Form.LabCRC_m11.ForeColor);
