@@ -146,7 +146,7 @@ namespace Service_Reset.Tests
 
         internal static string Save(byte[] dump)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bin");
+            string path = NewPath();
             File.WriteAllBytes(path, dump);
             return path;
         }
