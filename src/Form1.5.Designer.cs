@@ -33,7 +33,7 @@ namespace Service_Reset
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.Write_J73 = new System.Windows.Forms.TabControl();
+            this.TabControl1 = new System.Windows.Forms.TabControl();
             this.TabPage1 = new System.Windows.Forms.TabPage();
             this.TextBox21_m11 = new System.Windows.Forms.TextBox();
             this.TextBox22_m11 = new System.Windows.Forms.TextBox();
@@ -79,7 +79,7 @@ namespace Service_Reset
             this.SaveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.StatusStrip1 = new System.Windows.Forms.StatusStrip();
             this.ToolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
-            this.Write_J73.SuspendLayout();
+            this.TabControl1.SuspendLayout();
             this.TabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Num5_m11)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Num6_m11)).BeginInit();
@@ -100,14 +100,14 @@ namespace Service_Reset
             this.StatusStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // Write_J73
+            // TabControl1
             // 
-            this.Write_J73.Controls.Add(this.TabPage1);
-            this.Write_J73.Location = new System.Drawing.Point(12, 12);
-            this.Write_J73.Name = "Write_J73";
-            this.Write_J73.SelectedIndex = 0;
-            this.Write_J73.Size = new System.Drawing.Size(776, 310);
-            this.Write_J73.TabIndex = 0;
+            this.TabControl1.Controls.Add(this.TabPage1);
+            this.TabControl1.Location = new System.Drawing.Point(12, 12);
+            this.TabControl1.Name = "TabControl1";
+            this.TabControl1.SelectedIndex = 0;
+            this.TabControl1.Size = new System.Drawing.Size(776, 310);
+            this.TabControl1.TabIndex = 0;
             // 
             // TabPage1
             // 
@@ -480,10 +480,10 @@ namespace Service_Reset
             this.ClientSize = new System.Drawing.Size(800, 380);
             this.Controls.Add(this.StatusStrip1);
             this.Controls.Add(this.ProgressBar1);
-            this.Controls.Add(this.Write_J73);
+            this.Controls.Add(this.TabControl1);
             this.Name = "Form1";
             this.Text = "Service_Reset";
-            this.Write_J73.ResumeLayout(false);
+            this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);
             this.TabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Num5_m11)).EndInit();

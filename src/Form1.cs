@@ -32,10 +32,7 @@ namespace Service_Reset
 				}
 			}
 		}
-		/// <summary>
-		/// Write_J73 holds the TabControl that contains TabPage1 and TabPage2, despite its name.
-		/// </summary>
-		internal virtual TabControl Write_J73 { get; set; }
+		internal virtual TabControl TabControl1 { get; set; }
 		internal virtual TabPage TabPage1 { get; set; }
 		internal virtual System.Windows.Forms.TabPage TabPage2 { get; set; }
 		internal virtual TextBox blok { get; set; }

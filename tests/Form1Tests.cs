@@ -24,7 +24,7 @@ namespace Service_Reset.Tests
                 shown = Application.OpenForms.OfType<Form1>().FirstOrDefault();
             }
             Assert.NotNull(shown);
-            string page = (string)shown.Invoke(new Func<string>(() => shown.Write_J73.SelectedTab.Text + " " + shown.Open_m11.Text));
+            string page = (string)shown.Invoke(new Func<string>(() => shown.TabControl1.SelectedTab.Text + " " + shown.Open_m11.Text));
             shown.Invoke(new Action(shown.Close));
             Assert.True(thread.Join(10000));
             Assert.Equal("M11 Открыть", page);
