@@ -46,68 +46,56 @@ namespace Service_Reset
                             this.ProgressBar1.Show();
                             Button3_m11.Enabled = true;
 
-                            object expression = "";
-                            object obj;
-                            expression = Conversions.ToString(MyString[0]);
-                            MyInt = Strings.Asc(expression.ToString()[0]);
-                            expression = Conversions.ToString(MyString[2047]);
-                            CRCEEint = Strings.Asc(expression.ToString()[0]);
+                            MyInt = Strings.Asc(MyString[0]);
+                            CRCEEint = Strings.Asc(MyString[2047]);
                             CRCEE = Conversions.ToString(CRCEEint);
                             TextBox5_m11.Text = Conversions.ToString(MyInt);
-                            obj = this.TextBox5_m11.Text;
 
-                            if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(8), false) == 0)
+                            if (Operators.CompareString(this.TextBox5_m11.Text, "8", false) == 0)
                             {
                                 this.TextBox5_m11.Text = "Не активирован";
                                 this.CheckBox1_m11.Enabled = false;
                                 this.CheckBox1_m11.Checked = false;
                             }
-                            else if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(35), false) == 0)
+                            else if (Operators.CompareString(this.TextBox5_m11.Text, "35", false) == 0)
                             {
                                 this.TextBox5_m11.Text = "Активирован";
                                 this.CheckBox1_m11.Enabled = true;
                                 this.CheckBox1_m11.Checked = false;
                             }
-                            else if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(33), false) == 0)
+                            else if (Operators.CompareString(this.TextBox5_m11.Text, "33", false) == 0)
                             {
                                 this.TextBox5_m11.Text = "Активирован";
                                 this.CheckBox1_m11.Enabled = true;
                                 this.CheckBox1_m11.Checked = false;
                             }
-                            else if (Operators.CompareString(Conversions.ToString(obj), Conversions.ToString(255), false) == 0)
+                            else if (Operators.CompareString(this.TextBox5_m11.Text, "255", false) == 0)
                             {
                                 this.TextBox5_m11.Text = "Не активирован";
                                 this.CheckBox1_m11.Enabled = false;
                                 this.CheckBox1_m11.Checked = false;
                             }
 
-                            expression = Conversions.ToString(this.MyString[0]);
-                            this.MyInt = Strings.Asc(expression.ToString()[0]);
-                            this.TextBox12.Text = Conversions.ToString(this.MyInt);
-                            expression = Conversions.ToString(this.MyString[1]);
-                            this.MyInt = Strings.Asc(expression.ToString()[0]);
-                            this.TextBox13.Text = Conversions.ToString(this.MyInt);
+                            this.TextBox12.Text = Conversions.ToString(Strings.Asc(this.MyString[0]));
+                            this.TextBox13.Text = Conversions.ToString(Strings.Asc(this.MyString[1]));
 
                             this.TextBox1_m11.Text = Conversions.ToString(0);
-                            this.MyInt = 0L;
-                            this.TextBox2_m11.Text = Conversions.ToString(this.MyInt);
-                            this.MyInt = 0L;
-                            this.TextBox3_m11.Text = Conversions.ToString(this.MyInt);
-                            this.MyInt = 0L;
-                            this.TextBox4_m11.Text = Conversions.ToString(this.MyInt);
+                            this.TextBox2_m11.Text = Conversions.ToString(0);
+                            this.TextBox3_m11.Text = Conversions.ToString(0);
+                            this.TextBox4_m11.Text = Conversions.ToString(0);
 
                             byte1 = Conversions.ToString(this.MyString[362]);
                             byte2 = Conversions.ToString(this.MyString[363]);
                             byte3 = Conversions.ToString(this.MyString[364]);
                             byte4 = Conversions.ToString(this.MyString[365]);
                             this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
-                            this.Num5_m11.Text = Conversions.ToString((double)this.MyInt / 10.0);
+                            this.Num5_m11.Text = Conversions.ToString(this.MyInt / 10.0);
                             byte1 = Conversions.ToString(this.MyString[332]);
                             byte2 = Conversions.ToString(this.MyString[333]);
                             byte3 = Conversions.ToString(this.MyString[334]);
                             byte4 = Conversions.ToString(this.MyString[335]);
                             this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
-                            this.Num6_m11.Text = Conversions.ToString((double)this.MyInt / 100.0);
+                            this.Num6_m11.Text = Conversions.ToString(this.MyInt / 100.0);
                             byte1 = Conversions.ToString(this.MyString[372]);
                             byte2 = Conversions.ToString(this.MyString[373]);
                             byte3 = Conversions.ToString(this.MyString[374]);
@@ -180,15 +168,9 @@ namespace Service_Reset
                                 char letter6 = Strings.Chr(Strings.Asc(this.MyString[1940]) + 64);
                                 char letter7 = Strings.Chr(Strings.Asc(this.MyString[1941]) + 64);
                                 this.TextBox6_m11.Text = Conversions.ToString(letter1) + Conversions.ToString(letter2) + Conversions.ToString(letter3) + Conversions.ToString(letter4) + Conversions.ToString(letter5) + Conversions.ToString(letter6) + Conversions.ToString(letter7);
-                                object hexValue = Conversions.ToString(this.MyString[296]);
-                                hexValue = Conversion.Hex((int)Strings.Asc(hexValue.ToString()[0]));
-                                this.TextBox8.Text = Conversions.ToString(hexValue);
-                                hexValue = Conversions.ToString(this.MyString[1984]);
-                                hexValue = Conversion.Hex((int)Strings.Asc(hexValue.ToString()[0]));
-                                this.TextBox9.Text = Conversions.ToString(hexValue);
-                                hexValue = Conversions.ToString(this.MyString[1985]);
-                                hexValue = Conversion.Hex((int)Strings.Asc(hexValue.ToString()[0]));
-                                this.TextBox10.Text = Conversions.ToString(hexValue);
+                                this.TextBox8.Text = Conversion.Hex(Strings.Asc(this.MyString[296]));
+                                this.TextBox9.Text = Conversion.Hex(Strings.Asc(this.MyString[1984]));
+                                this.TextBox10.Text = Conversion.Hex(Strings.Asc(this.MyString[1985]));
                             }
                             catch (Exception ex)
                             {
@@ -359,13 +341,13 @@ namespace Service_Reset
                             byte3 = Conversions.ToString(this.MyString[360]);
                             byte4 = Conversions.ToString(this.MyString[361]);
                             this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
-                            this.Num5_m11.Text = Conversions.ToString((double)this.MyInt / 10.0);
+                            this.Num5_m11.Text = Conversions.ToString(this.MyInt / 10.0);
                             byte1 = Conversions.ToString(this.MyString[328]);
                             byte2 = Conversions.ToString(this.MyString[329]);
                             byte3 = Conversions.ToString(this.MyString[330]);
                             byte4 = Conversions.ToString(this.MyString[331]);
                             this.MyInt = (long)Math.Round(Strings.Asc(byte1) + Strings.Asc(byte2) * 256 + 65536.0 * Strings.Asc(byte3) + 16777216.0 * Strings.Asc(byte4));
-                            this.Num6_m11.Text = Conversions.ToString((double)this.MyInt / 10.0);
+                            this.Num6_m11.Text = Conversions.ToString(this.MyInt / 10.0);
                             byte1 = Conversions.ToString(this.MyString[368]);
                             byte2 = Conversions.ToString(this.MyString[369]);
                             byte3 = Conversions.ToString(this.MyString[370]);
@@ -426,26 +408,19 @@ namespace Service_Reset
                             this.Num20_m11.Text = Conversions.ToString(this.MyInt);
                         }
 
-                        int[] openFiles = new int[1];
-                        openFiles[0] = this.iFr;
-                        FileSystem.FileClose(openFiles);
+                        FileSystem.FileClose(this.iFr);
                     }
                 }
                 else
                 {
                     this.Label21_m11.Text = "Размер файла  -  " + this.Label21_m11.Text;
                     this.Label21_m11.ForeColor = Color.Red;
-                    int[] files = new int[1];
-                    files[0] = this.iFr;
-                    int[] FileArray = files;
-                    FileSystem.FileClose(FileArray);
+                    FileSystem.FileClose(this.iFr);
                     System.Windows.Forms.MessageBox.Show("Неверный размер файла. Загрузите файл оригинал.", "Ошибка при загузки", MessageBoxButtons.OK);
                     this.ReadString = "";
                     this.Button3_m11.PerformClick();
                     this.LabCRC_m11.Text = "";
-                    files = new int[1];
-                    files[0] = this.iFr;
-                    FileSystem.FileClose(files);
+                    FileSystem.FileClose(this.iFr);
                 }
             }
 
@@ -457,11 +432,9 @@ namespace Service_Reset
                 while (count > 0)
                 {
                     num += count;
-                    string current = Conversions.ToString(this.MyString[num - 1]);
-                    this.MyInt = Strings.Asc(current);
+                    this.MyInt = Strings.Asc(this.MyString[num - 1]);
                     CRCFint += (int)this.MyInt;
-                    CRCF_m11.Text = Conversions.ToString(CRCFint);
-                    CRCF_m11.Text = Conversion.Hex(CRCF_m11.Text);
+                    CRCF_m11.Text = Conversion.Hex(CRCFint);
                     Array.Clear(buffer, 0, 1);
                     count = reader.Read(buffer, 0, 1);
                 }
