@@ -435,7 +435,6 @@ namespace Service_Reset
                     this.MyInt = Strings.Asc(this.MyString[num - 1]);
                     CRCFint += (int)this.MyInt;
                     CRCF_m11.Text = Conversion.Hex(CRCFint);
-                    Array.Clear(buffer, 0, 1);
                     count = reader.Read(buffer, 0, 1);
                 }
 
