@@ -420,7 +420,6 @@ namespace Service_Reset
                     this.ReadString = "";
                     this.Button3_m11.PerformClick();
                     this.LabCRC_m11.Text = "";
-                    FileSystem.FileClose(this.iFr);
                 }
             }
 
